@@ -17,7 +17,7 @@ namespace Example
             Page page = DispatchProxy.Create<Page, ExcelPage>();
             for (int i = 0; i < DispIds.Length; i++)
             {
-                ((ExcelPage)(object)page).Sections[DispIds[i]] = new ExcelHeaderFooter { Text = i < args.Length ? args[i] : "" };
+                ((ExcelPage)page).Sections[DispIds[i]] = new ExcelHeaderFooter { Text = i < args.Length ? args[i] : "" };
             }
 
             Console.WriteLine(string.Join(" | ", page.LeftHeader, page.CenterHeader, page.RightHeader));

@@ -14,7 +14,7 @@ namespace Tests
         public void EachSectionIsReadByItsOwnDispatchId()
         {
             Page page = DispatchProxy.Create<Page, ExcelPage>();
-            var sections = ((ExcelPage)(object)page).Sections;
+            var sections = ((ExcelPage)page).Sections;
             foreach (int dispId in new[] { 1018, 1011, 1026, 1017, 1010, 1025 })
             {
                 sections[dispId] = new ExcelHeaderFooter();
